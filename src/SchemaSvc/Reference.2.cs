@@ -3,27 +3,9 @@ namespace Components.Analytics.SchemaSvc {
     using System;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="ColumnNameType", Namespace="http://schemas.datacontract.org/2004/07/DbSchemaInfo")]
     public partial class ColumnNameType : object, System.ComponentModel.INotifyPropertyChanged {
         
-        private string ColumnNameField;
-        
         private string ColumnTypeField;
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string ColumnName {
-            get {
-                return this.ColumnNameField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.ColumnNameField, value) != true)) {
-                    this.ColumnNameField = value;
-                    this.RaisePropertyChanged("ColumnName");
-                }
-            }
-        }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string ColumnType {
@@ -35,15 +17,6 @@ namespace Components.Analytics.SchemaSvc {
                     this.ColumnTypeField = value;
                     this.RaisePropertyChanged("ColumnType");
                 }
-            }
-        }
-        
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-        
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) {
-                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
         }
     }
