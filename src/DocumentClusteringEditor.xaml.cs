@@ -151,8 +151,11 @@ namespace Components.Analytics
 
         private void client_ListTableColumnNamesUsingSQL2Completed(object sender, SchemaSvc.ListTableColumnNamesUsingSQL2CompletedEventArgs e)
         {
+            ((SchemaSvc.SchemaServiceClient)sender).CloseAsync();
             this.cboProjIDFieldInSQL.Items.Clear();
             this.cboProjTitleFieldInSQL.Items.Clear();
+            if (e.Error != null)
+                return;
             foreach (string name in e.Result)
             {
                 this.cboProjIDFieldInSQL.Items.Add(name);
@@ -177,9 +180,12 @@ namespace Components.Analytics
 
         private void client_ListTables2Completed(object sender, SchemaSvc.ListTables2CompletedEventArgs e)
         {
+            ((SchemaSvc.SchemaServiceClient)sender).CloseAsync();
             this.cboTermTable.Items.Clear();
             this.cboMappingTable.Items.Clear();
 
+            if (e.Error != null)
+                return;
             foreach (string name in e.Result)
             {
                 this.cboTermTable.Items.Add(name);
@@ -204,8 +210,11 @@ namespace Components.Analytics
 
         private void client_ListTableColumnNames2Completed(object sender, SchemaSvc.ListTableColumnNames2CompletedEventArgs e)
         {
+            ((SchemaSvc.SchemaServiceClient)sender).CloseAsync();
             this.cboTermIDFieldInTermTable.Items.Clear();
             this.cboPhraseFieldInTermTable.Items.Clear();
+            if (e.Error != null)
+                return;
             foreach (string name in e.Result)
             {
                 this.cboTermIDFieldInTermTable.Items.Add(name);
@@ -230,9 +239,12 @@ namespace Components.Analytics
 
         private void client_ListTableColumnNames2Completed2(object sender, SchemaSvc.ListTableColumnNames2CompletedEventArgs e)
         {
+            ((SchemaSvc.SchemaServiceClient)sender).CloseAsync();
             this.cboTermIDFieldInMappingTable.Items.Clear();
             this.cboProjIDFieldInMappingTable.Items.Clear();
             this.cboTermFreqFieldInMappingTable.Items.Clear();
+            if (e.Error != null)
+                return;
             foreach (string name in e.Result)
             {
                 this.cboTermIDFieldInMappingTable.Items.Add(name);
@@ -258,8 +270,11 @@ namespace Components.Analytics
 
         private void client_ListTables2Completed2(object sender, SchemaSvc.ListTables2CompletedEventArgs e)
         {
+            ((SchemaSvc.SchemaServiceClient)sender).CloseAsync();
             this.cboResultTable.Items.Clear();
 
+            if (e.Error != null)
+                return;
             foreach (string name in e.Result)
             {
                 this.cboResultTable.Items.Add(name);
@@ -282,8 +297,11 @@ namespace Components.Analytics
 
         private void client_ListTableColumnNames2Completed3(object sender, SchemaSvc.ListTableColumnNames2CompletedEventArgs e)
         {
+            ((SchemaSvc.SchemaServiceClient)sender).CloseAsync();
             this.cboTaskField.Items.Clear();
             this.cboOutputField.Items.Clear();
+            if (e.Error != null)
+                return;
             foreach (string name in e.Result)
             {
                 this.cboTaskField.Items.Add(name);

@@ -4,6 +4,7 @@ namespace Components.Analytics
     using System.Collections.Generic;
 
     using System.Runtime.Serialization;
+    using System.Xml;
     using System.Xml.Linq;
 
     /// <summary>
@@ -496,7 +497,8 @@ namespace Components.Analytics
                 foreach (XElement xeTerm2 in xeTerm1.Elements("Term2"))
                 {
                     int termID2 = int.Parse(xeTerm2.Attribute("TermID").Value);
-                    double distance = double.Parse(xeTerm2.Attribute("Distance").Value);
+                    // Written through XAttribute, which formats with XmlConvert in any culture.
+                    double distance = XmlConvert.ToDouble(xeTerm2.Attribute("Distance").Value);
 
                     tmp.Add(termID2, distance);
                 }

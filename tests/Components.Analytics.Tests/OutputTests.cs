@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using Components.Analytics;
 using Xunit;
 
@@ -51,6 +52,26 @@ public class OutputTests
         AssertSameResult(sent, read);
         Assert.Equal(new[] { 104, 101, 107 }, read.ClusteredDocs[1]);
         Assert.Equal(2, read.DocDocDistances[101].Count);
+    }
+
+    [Fact]
+    public void ResultReadsBackUnderADecimalCommaCulture()
+    {
+        var commaCulture = (CultureInfo)CultureInfo.InvariantCulture.Clone();
+        commaCulture.NumberFormat.NumberDecimalSeparator = ",";
+        commaCulture.NumberFormat.NumberGroupSeparator = ".";
+        var before = CultureInfo.CurrentCulture;
+        CultureInfo.CurrentCulture = commaCulture;
+        try
+        {
+            var sent = Sent();
+
+            AssertSameResult(sent, (DocumentClusteringOutput)new DocumentClusteringOutput().Instantiate(sent.Serialize()));
+        }
+        finally
+        {
+            CultureInfo.CurrentCulture = before;
+        }
     }
 
     [Fact]
