@@ -40,7 +40,7 @@ namespace Components.Analytics
             string taskName,
             Dictionary<int, string> clusterLabels,
             Dictionary<int, List<int>> clusteredDocs,
-            Dictionary<int, double> clusterDiamters,
+            Dictionary<int, double> clusterDiameters,
             Dictionary<int, Dictionary<int, double>> docDocDistances,
             Dictionary<int, string> allTerms,
             Dictionary<int, Dictionary<int, int>> docTermFreqs,
@@ -55,7 +55,7 @@ namespace Components.Analytics
             this.TaskName = taskName;
             this.ClusterLabels = clusterLabels;
             this.ClusteredDocs = clusteredDocs;
-            this.ClusterDiameters = clusterDiamters;
+            this.ClusterDiameters = clusterDiameters;
             this.DocDocDistances = docDocDistances;
             this.AllTerms = allTerms;
             this.DocTermFreqs = docTermFreqs;
@@ -432,17 +432,13 @@ namespace Components.Analytics
                 // map. A repeated (from, to) pair throws on Add.
                 if (documentClusteringOutput.DocDocDistances.ContainsKey(fromDocID))
                 {
-                    Dictionary<int, double> tmp = documentClusteringOutput.DocDocDistances[fromDocID];
-                    tmp.Add(toDocID, distance);
-                    // Reassigning is not strictly needed because tmp is the same inner dictionary,
-                    // but it keeps the map unchanged in meaning.
-                    documentClusteringOutput.DocDocDistances[fromDocID] = tmp;
+                    documentClusteringOutput.DocDocDistances[fromDocID].Add(toDocID, distance);
                 }
                 else
                 {
-                    Dictionary<int, double> tmp = new Dictionary<int, double>();
-                    tmp.Add(toDocID, distance);
-                    documentClusteringOutput.DocDocDistances.Add(fromDocID, tmp);
+                    Dictionary<int, double> distances = new Dictionary<int, double>();
+                    distances.Add(toDocID, distance);
+                    documentClusteringOutput.DocDocDistances.Add(fromDocID, distances);
                 }
             }
 
@@ -492,7 +488,7 @@ namespace Components.Analytics
             {
                 int termID1 = int.Parse(xeTerm1.Attribute("TermID").Value);
 
-                Dictionary<int, double> tmp = new Dictionary<int, double>();
+                Dictionary<int, double> distances = new Dictionary<int, double>();
 
                 foreach (XElement xeTerm2 in xeTerm1.Elements("Term2"))
                 {
@@ -500,10 +496,10 @@ namespace Components.Analytics
                     // Written through XAttribute, which formats with XmlConvert in any culture.
                     double distance = XmlConvert.ToDouble(xeTerm2.Attribute("Distance").Value);
 
-                    tmp.Add(termID2, distance);
+                    distances.Add(termID2, distance);
                 }
 
-                documentClusteringOutput.TermTermDistances.Add(termID1, tmp);
+                documentClusteringOutput.TermTermDistances.Add(termID1, distances);
             }
 
             return documentClusteringOutput;
