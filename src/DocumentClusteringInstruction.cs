@@ -165,25 +165,25 @@ namespace Components.Analytics
             // The cast assumes base.Instantiate builds a DocumentClusteringInstruction for this
             // element; if it returns another InstructionBase type the cast throws
             // InvalidCastException.
-            var t = (DocumentClusteringInstruction)base.Instantiate(xe);
-            t.TaskName = xe.Attribute("TaskName").Value;
-            t.ConnStr = xe.Attribute("ConnStr").Value;
-            t.SQL = xe.Attribute("SQL").Value;
-            t.DocIDFieldFromSQL = xe.Attribute("DocIDFieldFromSQL").Value;
-            t.DocTitleFieldFromSQL = xe.Attribute("DocTitleFieldFromSQL").Value;
-            t.TermDB = xe.Attribute("TermDB").Value;
-            t.TermTable = xe.Attribute("TermTable").Value;
-            t.MappingTable = xe.Attribute("MappingTable").Value;
-            t.TermIDFieldInTermTable = xe.Attribute("TermIDFieldInTermTable").Value;
-            t.PhraseFieldInTermTable = xe.Attribute("PhraseFieldInTermTable").Value;
-            t.TermIDFieldInMappingTable = xe.Attribute("TermIDFieldInMappingTable").Value;
-            t.DocIDFieldInMappingTable = xe.Attribute("DocIDFieldInMappingTable").Value;
-            t.TermFreqFieldInMappingTable = xe.Attribute("TermFreqFieldInMappingTable").Value;
-            t.OutputDB = xe.Attribute("OutputDB").Value;
-            t.ResultTable = xe.Attribute("ResultTable").Value;
-            t.TaskNameField = xe.Attribute("TaskNameField").Value;
-            t.DataField = xe.Attribute("DataField").Value;
-            return t;
+            var instruction = (DocumentClusteringInstruction)base.Instantiate(xe);
+            instruction.TaskName = xe.Attribute("TaskName").Value;
+            instruction.ConnStr = xe.Attribute("ConnStr").Value;
+            instruction.SQL = xe.Attribute("SQL").Value;
+            instruction.DocIDFieldFromSQL = xe.Attribute("DocIDFieldFromSQL").Value;
+            instruction.DocTitleFieldFromSQL = xe.Attribute("DocTitleFieldFromSQL").Value;
+            instruction.TermDB = xe.Attribute("TermDB").Value;
+            instruction.TermTable = xe.Attribute("TermTable").Value;
+            instruction.MappingTable = xe.Attribute("MappingTable").Value;
+            instruction.TermIDFieldInTermTable = xe.Attribute("TermIDFieldInTermTable").Value;
+            instruction.PhraseFieldInTermTable = xe.Attribute("PhraseFieldInTermTable").Value;
+            instruction.TermIDFieldInMappingTable = xe.Attribute("TermIDFieldInMappingTable").Value;
+            instruction.DocIDFieldInMappingTable = xe.Attribute("DocIDFieldInMappingTable").Value;
+            instruction.TermFreqFieldInMappingTable = xe.Attribute("TermFreqFieldInMappingTable").Value;
+            instruction.OutputDB = xe.Attribute("OutputDB").Value;
+            instruction.ResultTable = xe.Attribute("ResultTable").Value;
+            instruction.TaskNameField = xe.Attribute("TaskNameField").Value;
+            instruction.DataField = xe.Attribute("DataField").Value;
+            return instruction;
         }
 
     }
