@@ -163,8 +163,8 @@ namespace Components.Analytics
             }
 
             DocumentClusteringInstruction instruction = (DocumentClusteringInstruction)_ClusterComponent.Instruction;
-            this.SelectComboxItem(cboProjIDFieldInSQL, instruction.DocIDFieldFromSQL);
-            this.SelectComboxItem(cboProjTitleFieldInSQL, instruction.DocTitleFieldFromSQL);
+            this.SelectComboBoxItem(cboProjIDFieldInSQL, instruction.DocIDFieldFromSQL);
+            this.SelectComboBoxItem(cboProjTitleFieldInSQL, instruction.DocTitleFieldFromSQL);
         }
 
         private void btnPopulateTermDBTables_Click(object sender, RoutedEventArgs e)
@@ -172,13 +172,13 @@ namespace Components.Analytics
             if (!(string.IsNullOrEmpty(this.txtDbServer.Text) || string.IsNullOrEmpty(this.txtTermDB.Text)))
             {
                 SchemaSvc.SchemaServiceClient client = new SchemaSvc.SchemaServiceClient();
-                client.ListTables2Completed += new EventHandler<SchemaSvc.ListTables2CompletedEventArgs>(client_ListTables2Completed);
+                client.ListTables2Completed += new EventHandler<SchemaSvc.ListTables2CompletedEventArgs>(client_ListTermDBTablesCompleted);
                 client.ListTables2Async(this.txtDbServer.Text, this.txtTermDB.Text, this.DefaultUserName, this.DefaultPassword, "dbo");
             }
 
         }
 
-        private void client_ListTables2Completed(object sender, SchemaSvc.ListTables2CompletedEventArgs e)
+        private void client_ListTermDBTablesCompleted(object sender, SchemaSvc.ListTables2CompletedEventArgs e)
         {
             ((SchemaSvc.SchemaServiceClient)sender).CloseAsync();
             this.cboTermTable.Items.Clear();
@@ -193,8 +193,8 @@ namespace Components.Analytics
             }
 
             DocumentClusteringInstruction instruction = (DocumentClusteringInstruction)_ClusterComponent.Instruction;
-            this.SelectComboxItem(cboTermTable, instruction.TermTable);
-            this.SelectComboxItem(cboMappingTable, instruction.MappingTable);
+            this.SelectComboBoxItem(cboTermTable, instruction.TermTable);
+            this.SelectComboBoxItem(cboMappingTable, instruction.MappingTable);
         }
 
         private void cboTermTable_SelectionChanged(object sender, SelectionChangedEventArgs e)
@@ -203,12 +203,12 @@ namespace Components.Analytics
             if (!(string.IsNullOrEmpty(this.txtDbServer.Text) || string.IsNullOrEmpty(this.txtTermDB.Text) || cboTermTable.SelectedIndex < 0))
             {
                 SchemaSvc.SchemaServiceClient client = new SchemaSvc.SchemaServiceClient();
-                client.ListTableColumnNames2Completed += new EventHandler<SchemaSvc.ListTableColumnNames2CompletedEventArgs>(client_ListTableColumnNames2Completed);
+                client.ListTableColumnNames2Completed += new EventHandler<SchemaSvc.ListTableColumnNames2CompletedEventArgs>(client_ListTermTableColumnNamesCompleted);
                 client.ListTableColumnNames2Async(this.txtDbServer.Text, this.txtTermDB.Text, this.DefaultUserName, this.DefaultPassword, "dbo", this.cboTermTable.SelectedItem.ToString());
             }
         }
 
-        private void client_ListTableColumnNames2Completed(object sender, SchemaSvc.ListTableColumnNames2CompletedEventArgs e)
+        private void client_ListTermTableColumnNamesCompleted(object sender, SchemaSvc.ListTableColumnNames2CompletedEventArgs e)
         {
             ((SchemaSvc.SchemaServiceClient)sender).CloseAsync();
             this.cboTermIDFieldInTermTable.Items.Clear();
@@ -222,8 +222,8 @@ namespace Components.Analytics
             }
 
             DocumentClusteringInstruction instruction = (DocumentClusteringInstruction)_ClusterComponent.Instruction;
-            this.SelectComboxItem(cboTermIDFieldInTermTable, instruction.TermIDFieldInTermTable);
-            this.SelectComboxItem(cboPhraseFieldInTermTable, instruction.PhraseFieldInTermTable);
+            this.SelectComboBoxItem(cboTermIDFieldInTermTable, instruction.TermIDFieldInTermTable);
+            this.SelectComboBoxItem(cboPhraseFieldInTermTable, instruction.PhraseFieldInTermTable);
         }
 
         private void cboMappingTable_SelectionChanged(object sender, SelectionChangedEventArgs e)
@@ -232,12 +232,12 @@ namespace Components.Analytics
             if (!(string.IsNullOrEmpty(this.txtDbServer.Text) || string.IsNullOrEmpty(this.txtTermDB.Text) || cboMappingTable.SelectedIndex < 0))
             {
                 SchemaSvc.SchemaServiceClient client = new SchemaSvc.SchemaServiceClient();
-                client.ListTableColumnNames2Completed += new EventHandler<SchemaSvc.ListTableColumnNames2CompletedEventArgs>(client_ListTableColumnNames2Completed2);
+                client.ListTableColumnNames2Completed += new EventHandler<SchemaSvc.ListTableColumnNames2CompletedEventArgs>(client_ListMappingTableColumnNamesCompleted);
                 client.ListTableColumnNames2Async(this.txtDbServer.Text, this.txtTermDB.Text, this.DefaultUserName, this.DefaultPassword, "dbo", this.cboMappingTable.SelectedItem.ToString());
             }
         }
 
-        private void client_ListTableColumnNames2Completed2(object sender, SchemaSvc.ListTableColumnNames2CompletedEventArgs e)
+        private void client_ListMappingTableColumnNamesCompleted(object sender, SchemaSvc.ListTableColumnNames2CompletedEventArgs e)
         {
             ((SchemaSvc.SchemaServiceClient)sender).CloseAsync();
             this.cboTermIDFieldInMappingTable.Items.Clear();
@@ -253,9 +253,9 @@ namespace Components.Analytics
             }
 
             DocumentClusteringInstruction instruction = (DocumentClusteringInstruction)_ClusterComponent.Instruction;
-            this.SelectComboxItem(cboTermIDFieldInMappingTable, instruction.TermIDFieldInMappingTable);
-            this.SelectComboxItem(cboProjIDFieldInMappingTable, instruction.DocIDFieldInMappingTable);
-            this.SelectComboxItem(cboTermFreqFieldInMappingTable, instruction.TermFreqFieldInMappingTable);
+            this.SelectComboBoxItem(cboTermIDFieldInMappingTable, instruction.TermIDFieldInMappingTable);
+            this.SelectComboBoxItem(cboProjIDFieldInMappingTable, instruction.DocIDFieldInMappingTable);
+            this.SelectComboBoxItem(cboTermFreqFieldInMappingTable, instruction.TermFreqFieldInMappingTable);
         }
 
         private void btnGetResultDBTables_Click(object sender, RoutedEventArgs e)
@@ -263,12 +263,12 @@ namespace Components.Analytics
             if (!(string.IsNullOrEmpty(this.txtDbServer.Text) || string.IsNullOrEmpty(this.txtResultDB.Text)))
             {
                 SchemaSvc.SchemaServiceClient client = new SchemaSvc.SchemaServiceClient();
-                client.ListTables2Completed += new EventHandler<SchemaSvc.ListTables2CompletedEventArgs>(client_ListTables2Completed2);
+                client.ListTables2Completed += new EventHandler<SchemaSvc.ListTables2CompletedEventArgs>(client_ListResultDBTablesCompleted);
                 client.ListTables2Async(this.txtDbServer.Text, this.txtResultDB.Text, this.DefaultUserName, this.DefaultPassword, "dbo");
             }
         }
 
-        private void client_ListTables2Completed2(object sender, SchemaSvc.ListTables2CompletedEventArgs e)
+        private void client_ListResultDBTablesCompleted(object sender, SchemaSvc.ListTables2CompletedEventArgs e)
         {
             ((SchemaSvc.SchemaServiceClient)sender).CloseAsync();
             this.cboResultTable.Items.Clear();
@@ -281,7 +281,7 @@ namespace Components.Analytics
             }
 
             DocumentClusteringInstruction instruction = (DocumentClusteringInstruction)_ClusterComponent.Instruction;
-            this.SelectComboxItem(cboResultTable, instruction.ResultTable);
+            this.SelectComboBoxItem(cboResultTable, instruction.ResultTable);
         }
 
         private void cboResultTable_SelectionChanged(object sender, SelectionChangedEventArgs e)
@@ -290,12 +290,12 @@ namespace Components.Analytics
             if (!(string.IsNullOrEmpty(this.txtDbServer.Text) || string.IsNullOrEmpty(this.txtResultDB.Text) || cboResultTable.SelectedIndex < 0))
             {
                 SchemaSvc.SchemaServiceClient client = new SchemaSvc.SchemaServiceClient();
-                client.ListTableColumnNames2Completed += new EventHandler<SchemaSvc.ListTableColumnNames2CompletedEventArgs>(client_ListTableColumnNames2Completed3);
+                client.ListTableColumnNames2Completed += new EventHandler<SchemaSvc.ListTableColumnNames2CompletedEventArgs>(client_ListResultTableColumnNamesCompleted);
                 client.ListTableColumnNames2Async(this.txtDbServer.Text, this.txtResultDB.Text, this.DefaultUserName, this.DefaultPassword, "dbo", this.cboResultTable.SelectedItem.ToString());
             }
         }
 
-        private void client_ListTableColumnNames2Completed3(object sender, SchemaSvc.ListTableColumnNames2CompletedEventArgs e)
+        private void client_ListResultTableColumnNamesCompleted(object sender, SchemaSvc.ListTableColumnNames2CompletedEventArgs e)
         {
             ((SchemaSvc.SchemaServiceClient)sender).CloseAsync();
             this.cboTaskField.Items.Clear();
@@ -309,11 +309,11 @@ namespace Components.Analytics
             }
 
             DocumentClusteringInstruction instruction = (DocumentClusteringInstruction)_ClusterComponent.Instruction;
-            this.SelectComboxItem(cboTaskField, instruction.TaskNameField);
-            this.SelectComboxItem(cboOutputField, instruction.DataField);
+            this.SelectComboBoxItem(cboTaskField, instruction.TaskNameField);
+            this.SelectComboBoxItem(cboOutputField, instruction.DataField);
         }
 
-        private void SelectComboxItem(ComboBox comboBox, string value)
+        private void SelectComboBoxItem(ComboBox comboBox, string value)
         {
             if (comboBox.Items.Count > 0 && !string.IsNullOrEmpty(value))
             {
